@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using MySnakeAppv3._0;
 using Xunit;
 
 namespace MySnakeAppv3._0.Tests
