@@ -208,7 +208,7 @@ namespace MySnakeAppv3._0
             // Panel1
             // 
             Panel1.BackColor = Color.Red;
-            Panel1.Location = new Point(267, 172);
+            Panel1.Location = new Point(265, 170);
             Panel1.Name = "Panel1";
             Panel1.Size = new Size(17, 17);
             Panel1.TabIndex = 14;
@@ -216,7 +216,7 @@ namespace MySnakeAppv3._0
             // Form1
             // 
             AutoScaleDimensions = new SizeF(6f, 13f);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(800, 442);
             Controls.Add(Panel2);
             Controls.Add(lblScore);

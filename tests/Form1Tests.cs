@@ -111,6 +111,19 @@ namespace MySnakeAppv3._0.Tests
         }
 
         [Fact]
+        public void SnakeSteeredFromItsStartScoresOnTarget()
+        {
+            Point start = Find("Panel1").Location;
+            Find("Panel3").Location = new Point(start.X / 5 * 5, start.Y / 5 * 5 + 25);
+            Click("btnDown");
+            for (int i = 0; i < 6; i++)
+            {
+                Tick();
+            }
+            Assert.Equal("1", Find("lblScore").Text);
+        }
+
+        [Fact]
         public void ResetZeroesScoreAndMovesTarget()
         {
             EatTarget();
