@@ -20,7 +20,7 @@ namespace MySnakeAppv3._0
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (Operators.CompareString(direction, "Up", false) == 0)
+            if (direction == "Up")
             {
                 if (Panel1.Location.Y <= 0)
                 {
@@ -32,7 +32,7 @@ namespace MySnakeAppv3._0
                     Panel1.Location = new System.Drawing.Point(Panel1.Location.X, checked(Panel1.Location.Y - 5));
                 }
             }
-            else if (Operators.CompareString(direction, "Down", false) == 0)
+            else if (direction == "Down")
             {
                 if (Panel1.Location.Y >= 400)
                 {
@@ -44,7 +44,7 @@ namespace MySnakeAppv3._0
                     Panel1.Location = new System.Drawing.Point(Panel1.Location.X, checked(Panel1.Location.Y + 5));
                 }
             }
-            else if (Operators.CompareString(direction, "Left", false) == 0)
+            else if (direction == "Left")
             {
                 if (Panel1.Location.X <= 0)
                 {
