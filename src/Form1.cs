@@ -24,48 +24,48 @@ namespace MySnakeAppv3._0
             {
                 if (Panel1.Location.Y <= 0)
                 {
-                    Panel1.Location = new System.Drawing.Point(Panel1.Location.X, 0);
+                    Panel1.Location = new Point(Panel1.Location.X, 0);
                 }
                 else
                 {
                     checkScore();
-                    Panel1.Location = new System.Drawing.Point(Panel1.Location.X, checked(Panel1.Location.Y - 5));
+                    Panel1.Location = new Point(Panel1.Location.X, checked(Panel1.Location.Y - 5));
                 }
             }
             else if (direction == "Down")
             {
                 if (Panel1.Location.Y >= 400)
                 {
-                    Panel1.Location = new System.Drawing.Point(Panel1.Location.X, 400);
+                    Panel1.Location = new Point(Panel1.Location.X, 400);
                 }
                 else
                 {
                     checkScore();
-                    Panel1.Location = new System.Drawing.Point(Panel1.Location.X, checked(Panel1.Location.Y + 5));
+                    Panel1.Location = new Point(Panel1.Location.X, checked(Panel1.Location.Y + 5));
                 }
             }
             else if (direction == "Left")
             {
                 if (Panel1.Location.X <= 0)
                 {
-                    Panel1.Location = new System.Drawing.Point(0, Panel1.Location.Y);
+                    Panel1.Location = new Point(0, Panel1.Location.Y);
                 }
                 else
                 {
                     checkScore();
-                    Panel1.Location = new System.Drawing.Point(checked(Panel1.Location.X - 5), Panel1.Location.Y);
+                    Panel1.Location = new Point(checked(Panel1.Location.X - 5), Panel1.Location.Y);
                 }
             }
             else
             {
                 if (Panel1.Location.X >= 530)
                 {
-                    Panel1.Location = new System.Drawing.Point(530, Panel1.Location.Y);
+                    Panel1.Location = new Point(530, Panel1.Location.Y);
                 }
                 else
                 {
                     checkScore();
-                    Panel1.Location = new System.Drawing.Point(checked(Panel1.Location.X + 5), Panel1.Location.Y);
+                    Panel1.Location = new Point(checked(Panel1.Location.X + 5), Panel1.Location.Y);
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace MySnakeAppv3._0
             int pos_x = checked((int)System.Math.Round(Conversion.Int(value_X / 5.0) * 5.0));
             int pos_y = checked((int)System.Math.Round(Conversion.Int(value_Y / 5.0) * 5.0));
 
-            Panel3.Location = new System.Drawing.Point(pos_x, pos_y);
+            Panel3.Location = new Point(pos_x, pos_y);
 
         }
 
