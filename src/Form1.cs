@@ -139,12 +139,12 @@ namespace MySnakeAppv3._0
         {
             // generate the random position for the target
 
-            double value_X = System.Math.Round(Conversion.Int(530f * VBMath.Rnd() + 1f));  // value range from 1 to 530
-            double value_Y = System.Math.Round(Conversion.Int(400f * VBMath.Rnd() + 1f));  // value range from 1 to 400
+            double value_X = Conversion.Int(530f * VBMath.Rnd() + 1f);  // value range from 1 to 530
+            double value_Y = Conversion.Int(400f * VBMath.Rnd() + 1f);  // value range from 1 to 400
 
             // applying the formula to change the value divisible by 5 only
-            int pos_x = checked((int)System.Math.Round(Conversion.Int(value_X / 5.0) * 5.0));
-            int pos_y = checked((int)System.Math.Round(Conversion.Int(value_Y / 5.0) * 5.0));
+            int pos_x = checked((int)(Conversion.Int(value_X / 5.0) * 5.0));
+            int pos_y = checked((int)(Conversion.Int(value_Y / 5.0) * 5.0));
 
             Panel3.Location = new Point(pos_x, pos_y);
 
