@@ -166,7 +166,7 @@ namespace MySnakeAppv3._0
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("Microsoft Sans Serif", 26.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label2.Font = new Font("Microsoft Sans Serif", 26.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label2.Location = new Point(614, 12);
             Label2.Name = "Label2";
             Label2.Size = new Size(108, 39);
@@ -176,7 +176,7 @@ namespace MySnakeAppv3._0
             // lblScore
             // 
             lblScore.AutoSize = true;
-            lblScore.Font = new Font("Microsoft Sans Serif", 27.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte("0"));
+            lblScore.Font = new Font("Microsoft Sans Serif", 27.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
             lblScore.Location = new Point(641, 56);
             lblScore.Name = "lblScore";
             lblScore.Size = new Size(62, 42);
