@@ -243,21 +243,21 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnUp_Click;
-                KeyPressEventHandler value3 = Form1_KeyPress;
+                EventHandler clickHandler = btnUp_Click;
+                KeyPressEventHandler keyPressHandler = Form1_KeyPress;
                 Button btnUp = _btnUp;
                 if (btnUp != null)
                 {
-                    btnUp.Click -= value2;
-                    btnUp.KeyPress -= value3;
+                    btnUp.Click -= clickHandler;
+                    btnUp.KeyPress -= keyPressHandler;
                 }
 
                 _btnUp = value;
                 btnUp = _btnUp;
                 if (btnUp != null)
                 {
-                    btnUp.Click += value2;
-                    btnUp.KeyPress += value3;
+                    btnUp.Click += clickHandler;
+                    btnUp.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -271,21 +271,21 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnLeft_Click;
-                KeyPressEventHandler value3 = Form1_KeyPress;
+                EventHandler clickHandler = btnLeft_Click;
+                KeyPressEventHandler keyPressHandler = Form1_KeyPress;
                 Button btnLeft = _btnLeft;
                 if (btnLeft != null)
                 {
-                    btnLeft.Click -= value2;
-                    btnLeft.KeyPress -= value3;
+                    btnLeft.Click -= clickHandler;
+                    btnLeft.KeyPress -= keyPressHandler;
                 }
 
                 _btnLeft = value;
                 btnLeft = _btnLeft;
                 if (btnLeft != null)
                 {
-                    btnLeft.Click += value2;
-                    btnLeft.KeyPress += value3;
+                    btnLeft.Click += clickHandler;
+                    btnLeft.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -299,21 +299,21 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnRight_Click;
-                KeyPressEventHandler value3 = Form1_KeyPress;
+                EventHandler clickHandler = btnRight_Click;
+                KeyPressEventHandler keyPressHandler = Form1_KeyPress;
                 Button btnRight = _btnRight;
                 if (btnRight != null)
                 {
-                    btnRight.Click -= value2;
-                    btnRight.KeyPress -= value3;
+                    btnRight.Click -= clickHandler;
+                    btnRight.KeyPress -= keyPressHandler;
                 }
 
                 _btnRight = value;
                 btnRight = _btnRight;
                 if (btnRight != null)
                 {
-                    btnRight.Click += value2;
-                    btnRight.KeyPress += value3;
+                    btnRight.Click += clickHandler;
+                    btnRight.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -327,21 +327,21 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnDown_Click;
-                KeyPressEventHandler value3 = Form1_KeyPress;
+                EventHandler clickHandler = btnDown_Click;
+                KeyPressEventHandler keyPressHandler = Form1_KeyPress;
                 Button btnDown = _btnDown;
                 if (btnDown != null)
                 {
-                    btnDown.Click -= value2;
-                    btnDown.KeyPress -= value3;
+                    btnDown.Click -= clickHandler;
+                    btnDown.KeyPress -= keyPressHandler;
                 }
 
                 _btnDown = value;
                 btnDown = _btnDown;
                 if (btnDown != null)
                 {
-                    btnDown.Click += value2;
-                    btnDown.KeyPress += value3;
+                    btnDown.Click += clickHandler;
+                    btnDown.KeyPress += keyPressHandler;
                 }
             }
         }
@@ -355,21 +355,21 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                KeyPressEventHandler value2 = Form1_KeyPress;
-                EventHandler value3 = btnReset_Click;
+                KeyPressEventHandler keyPressHandler = Form1_KeyPress;
+                EventHandler clickHandler = btnReset_Click;
                 Button btnReset = _btnReset;
                 if (btnReset != null)
                 {
-                    btnReset.KeyPress -= value2;
-                    btnReset.Click -= value3;
+                    btnReset.KeyPress -= keyPressHandler;
+                    btnReset.Click -= clickHandler;
                 }
 
                 _btnReset = value;
                 btnReset = _btnReset;
                 if (btnReset != null)
                 {
-                    btnReset.KeyPress += value2;
-                    btnReset.Click += value3;
+                    btnReset.KeyPress += keyPressHandler;
+                    btnReset.Click += clickHandler;
                 }
             }
         }
@@ -422,18 +422,18 @@ namespace MySnakeAppv3._0
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = Timer1_Tick;
-                Timer timer_Timer = _Timer1;
-                if (timer_Timer != null)
+                EventHandler tickHandler = Timer1_Tick;
+                Timer timer = _Timer1;
+                if (timer != null)
                 {
-                    timer_Timer.Tick -= value2;
+                    timer.Tick -= tickHandler;
                 }
 
                 _Timer1 = value;
-                timer_Timer = _Timer1;
-                if (timer_Timer != null)
+                timer = _Timer1;
+                if (timer != null)
                 {
-                    timer_Timer.Tick += value2;
+                    timer.Tick += tickHandler;
                 }
             }
         }
